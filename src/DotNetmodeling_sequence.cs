@@ -677,4 +677,21 @@ namespace alrevo.plugin.modeling {
   public struct CmdName_InitEditEnforcedMotionCmd {
     public const string value = "InitEditEnforcedMotionCmd";
   }
+
+  /// <summary>
+  /// Semi-automatic counterpart of AutoThicknessData, with the same fields in the same fixed order.
+  /// </summary>
+  [StructLayout(LayoutKind.Sequential, Pack = 8)]
+  public struct SemiAutoThicknessData {
+    public string name;
+    public string description;
+    public SCA.PersistenceFW.CAEData.IEntityReferenceConstList surfaces;
+    public SCA.PersistenceFW.CAEData.IEntityReferenceConstList solids;
+    public SCA.Util.Units.FloatValue maxThickness;
+    public SCA.Util.Units.FloatValue tolerance;
+    public string method;
+    public float sampleSize;
+    public bool computeOffset;
+    public string material;
+  }
 }

@@ -301,4 +301,251 @@ namespace alrevo.plugin.modeling {
       return str;
     }
   }
+
+  /// <summary>
+  /// Bracketed printing of FreqDiscreteMethod elements.
+  /// </summary>
+  public class FreqDiscreteMethodSequence : List<alrevo.plugin.modeling.FreqDiscreteMethod> {
+    public FreqDiscreteMethodSequence() : base(){}
+    public FreqDiscreteMethodSequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(FreqDiscreteMethod val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of FreqIncrementMethod elements.
+  /// </summary>
+  public class FreqIncrementMethodSequence : List<alrevo.plugin.modeling.FreqIncrementMethod> {
+    public FreqIncrementMethodSequence() : base(){}
+    public FreqIncrementMethodSequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(FreqIncrementMethod val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of FreqModalIncrementMethod elements.
+  /// </summary>
+  public class FreqModalIncrementMethodSequence : List<alrevo.plugin.modeling.FreqModalIncrementMethod> {
+    public FreqModalIncrementMethodSequence() : base(){}
+    public FreqModalIncrementMethodSequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(FreqModalIncrementMethod val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of FreqModalSpreadMethod elements.
+  /// </summary>
+  public class FreqModalSpreadMethodSequence : List<alrevo.plugin.modeling.FreqModalSpreadMethod> {
+    public FreqModalSpreadMethodSequence() : base(){}
+    public FreqModalSpreadMethodSequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(FreqModalSpreadMethod val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of FreqModalFractionMethod elements.
+  /// </summary>
+  public class FreqModalFractionMethodSequence : List<alrevo.plugin.modeling.FreqModalFractionMethod> {
+    public FreqModalFractionMethodSequence() : base(){}
+    public FreqModalFractionMethodSequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(FreqModalFractionMethod val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of FreqLoadPeakMethod elements.
+  /// </summary>
+  public class FreqLoadPeakMethodSequence : List<alrevo.plugin.modeling.FreqLoadPeakMethod> {
+    public FreqLoadPeakMethodSequence() : base(){}
+    public FreqLoadPeakMethodSequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(FreqLoadPeakMethod val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of FreqLoadExcitation elements.
+  /// </summary>
+  public class FreqLoadExcitationSequence : List<alrevo.plugin.modeling.FreqLoadExcitation> {
+    public FreqLoadExcitationSequence() : base(){}
+    public FreqLoadExcitationSequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(FreqLoadExcitation val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of MeshPressureData elements.
+  /// </summary>
+  public class MeshPressureDataSequence : List<alrevo.plugin.modeling.MeshPressureData> {
+    public MeshPressureDataSequence() : base(){}
+    public MeshPressureDataSequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(MeshPressureData val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of LoadSummary elements.
+  /// </summary>
+  public class LoadSummarySequence : List<alrevo.plugin.modeling.LoadSummary> {
+    public LoadSummarySequence() : base(){}
+    public LoadSummarySequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(LoadSummary val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of ConstraintSummary elements.
+  /// </summary>
+  public class ConstraintSummarySequence : List<alrevo.plugin.modeling.ConstraintSummary> {
+    public ConstraintSummarySequence() : base(){}
+    public ConstraintSummarySequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(ConstraintSummary val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of IBaseEntity elements.
+  /// </summary>
+  public class IBaseEntitySequence : List<alrevo.plugin.modeling.IBaseEntity> {
+    public IBaseEntitySequence() : base(){}
+    public IBaseEntitySequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(IBaseEntity val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of FileImport elements.
+  /// </summary>
+  public class FileImportSequence : List<alrevo.plugin.modeling.FileImport> {
+    public FileImportSequence() : base(){}
+    public FileImportSequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(FileImport val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
+
+  /// <summary>
+  /// Bracketed printing of IModelingRegionSubType elements.
+  /// </summary>
+  public class IModelingRegionSubTypeSequence : List<alrevo.plugin.modeling.IModelingRegionSubType> {
+    public IModelingRegionSubTypeSequence() : base(){}
+    public IModelingRegionSubTypeSequence(int initialCapacity) : base(initialCapacity){}
+
+    public override string ToString()
+    {
+      String str = "[";
+      foreach(IModelingRegionSubType val in this)
+        {
+          str += val.ToString() + " ";
+        }
+      str += "]";
+      return str;
+    }
+  }
 } // namespace fenlevel

@@ -475,6 +475,14 @@ namespace alrevo.plugin.modeling
     }
 
     /// <summary>
+    /// One file of an import; ImportSummary lists them in fileImportSeq.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct FileImport
+    {
+    }
+
+    /// <summary>
     /// Sequential layout with 8-byte packing keeps field order and alignment fixed, so reordering
     /// or inserting fields changes the memory layout seen by any code that shares this struct by
     /// layout.
@@ -920,6 +928,13 @@ namespace alrevo.plugin.modeling
         /// </summary>
         SCAResult getExclusiveRegionsBasedOnTarget(IEntity target, IEntities regions, bool recursive, out IEntities resultRegions);
         SCAResult getPartialRegionsFromAssemblyRep(IEntities targetEnts, IEntities regions, out IEntities resultRegions);
+    }
+
+    /// <summary>
+    /// Tells how MeshPressureData's discreteIds sequences are read.
+    /// </summary>
+    public enum RegionIDType
+    {
     }
 
     /// <summary>

@@ -4,6 +4,49 @@ using SCA.Util.Units;
 
 namespace alrevo.plugin.modeling 
 {
+   // Struct alrevo.plugin.modeling.Setted2DValue
+   [StructLayout(LayoutKind.Sequential, Pack=8)]
+   public struct Setted2DValue
+   {
+      public bool isSetted;
+      public double x;
+      public double y;
+   }
+   
+   // Struct alrevo.plugin.modeling.Setted3DValue
+   [StructLayout(LayoutKind.Sequential, Pack=8)]
+   public struct Setted3DValue
+   {
+      public bool isSetted;
+      public double x;
+      public double y;
+      public double z;
+   }
+   
+   // Struct alrevo.plugin.modeling.SettedBoolValue
+   [StructLayout(LayoutKind.Sequential, Pack=8)]
+   public struct SettedBoolValue
+   {
+      public bool isSetted;
+      public bool value;
+   }
+   
+   // Struct alrevo.plugin.modeling.SettedDValue
+   [StructLayout(LayoutKind.Sequential, Pack=8)]
+   public struct SettedDValue
+   {
+      public bool isSetted;
+      public double value;
+   }
+   
+   // Struct alrevo.plugin.modeling.SettedDouble3DPointValue
+   [StructLayout(LayoutKind.Sequential, Pack=8)]
+   public struct SettedDouble3DPointValue
+   {
+      public bool isSetted;
+      public SCADouble3DPoint value;
+   }
+   
    // Struct alrevo.plugin.modeling.SettedDynamicValue
    [StructLayout(LayoutKind.Sequential, Pack=8)]
    public struct SettedDynamicValue
