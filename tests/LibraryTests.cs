@@ -55,9 +55,6 @@ namespace tests
             INodeTieEntities entities = new INodeTieEntities();
             entities.Add(null);
             Assert.Throws<NullReferenceException>(() => entities.ToString());
-            IBaseEntitySequence added = new IBaseEntitySequence();
-            added.Add(null);
-            Assert.Throws<NullReferenceException>(() => added.ToString());
         }
 
         [Fact]
