@@ -17,8 +17,7 @@ namespace alrevo.plugin.modeling {
     public SettedFloatValueSequence(int initialCapacity) : base(initialCapacity){}
 
     /// <summary>
-    /// Builds the text by repeated concatenation, so the cost grows with the square of the count; a
-    /// null element throws NullReferenceException when its ToString is called.
+    /// Builds the text by repeated concatenation, so the cost grows with the square of the count.
     /// </summary>
     public override string ToString()
     {
@@ -121,7 +120,7 @@ namespace alrevo.plugin.modeling {
       String str = "[";
       foreach(CmdParameters val in this)
         {
-          str += val.ToString() + " ";
+          str += val?.ToString() + " ";
         }
       str += "]";
       return str;
@@ -129,7 +128,7 @@ namespace alrevo.plugin.modeling {
   }
 
   /// <summary>
-  /// Bracketed printing of NodeTie elements; a null element throws when printed.
+  /// Bracketed printing of NodeTie elements.
   /// </summary>
   public class NodeTieSequence : List<alrevo.plugin.modeling.NodeTie> {
     public NodeTieSequence() : base(){}
@@ -160,7 +159,7 @@ namespace alrevo.plugin.modeling {
       String str = "[";
       foreach(INodeTieEntity val in this)
         {
-          str += val.ToString() + " ";
+          str += val?.ToString() + " ";
         }
       str += "]";
       return str;
@@ -237,7 +236,7 @@ namespace alrevo.plugin.modeling {
       String str = "[";
       foreach(IEntityReferenceList val in this)
         {
-          str += val.ToString() + " ";
+          str += val?.ToString() + " ";
         }
       str += "]";
       return str;
@@ -276,7 +275,7 @@ namespace alrevo.plugin.modeling {
       String str = "[";
       foreach(ISimulationStatusEntity val in this)
         {
-          str += val.ToString() + " ";
+          str += val?.ToString() + " ";
         }
       str += "]";
       return str;
@@ -504,7 +503,7 @@ namespace alrevo.plugin.modeling {
       String str = "[";
       foreach(IBaseEntity val in this)
         {
-          str += val.ToString() + " ";
+          str += val?.ToString() + " ";
         }
       str += "]";
       return str;
@@ -542,7 +541,7 @@ namespace alrevo.plugin.modeling {
       String str = "[";
       foreach(IModelingRegionSubType val in this)
         {
-          str += val.ToString() + " ";
+          str += val?.ToString() + " ";
         }
       str += "]";
       return str;

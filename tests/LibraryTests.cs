@@ -40,21 +40,11 @@ namespace tests
                 IList sequence = (IList)Activator.CreateInstance(type);
                 Assert.Equal("[]", sequence.ToString());
                 Type element = type.BaseType.GetGenericArguments()[0];
-                if (!element.IsValueType)
-                    continue;
-                object item = Activator.CreateInstance(element);
+                object item = element.IsValueType ? Activator.CreateInstance(element) : null;
                 sequence.Add(item);
                 sequence.Add(item);
                 Assert.Equal("[" + item + " " + item + " ]", sequence.ToString());
             }
-        }
-
-        [Fact]
-        public void PrintingANullElementThrows()
-        {
-            INodeTieEntities entities = new INodeTieEntities();
-            entities.Add(null);
-            Assert.Throws<NullReferenceException>(() => entities.ToString());
         }
 
         [Fact]
